@@ -1,4 +1,5 @@
 using System.IO;
+using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
 
@@ -9,6 +10,9 @@ public class getauthconexionglobalTests
    {
       File.Delete( "auth_conexion.ini");
       Assert.True( new getauthconexionglobal( ).executeUdp( ));
+      SdtsdtGlobal sdt;
+      new get_sdtglobal( new GxContext( ) ).execute( out sdt);
+      Assert.False( sdt.gxTpr_Authconexion);
       try
       {
          bool auth;

@@ -21,12 +21,15 @@ namespace GeneXus.Programs
 
       void executePrivate( )
       {
-         foreach ( string AV9Line in File.ReadAllLines( "auth_conexion.ini") )
+         if ( context.FileExists( "auth_conexion.ini") == 1 )
          {
-            AV10Pair = AV9Line.Split( new char[] {'='}, 2);
-            if ( ( AV10Pair.Length == 2 ) && String.Equals( AV10Pair[0].Trim( ), "AuthConexion", StringComparison.OrdinalIgnoreCase) )
+            foreach ( string AV9Line in File.ReadAllLines( "auth_conexion.ini") )
             {
-               AV8SdtGlobal.gxTpr_Authconexion = String.Equals( AV10Pair[1].Trim( ), "true", StringComparison.OrdinalIgnoreCase);
+               AV10Pair = AV9Line.Split( new char[] {'='}, 2);
+               if ( ( AV10Pair.Length == 2 ) && String.Equals( AV10Pair[0].Trim( ), "AuthConexion", StringComparison.OrdinalIgnoreCase) )
+               {
+                  AV8SdtGlobal.gxTpr_Authconexion = String.Equals( AV10Pair[1].Trim( ), "true", StringComparison.OrdinalIgnoreCase);
+               }
             }
          }
          cleanup();
